@@ -1,6 +1,43 @@
 namespace KSuiteService.KV2Services {
     public partial class kessv2 : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        // Backing fields of the completion events, one per event.
+        private isgosdownloadenabledCompletedEventHandler cz;
+        private slfCompletedEventHandler da;
+        private slf_1CompletedEventHandler db;
+        private SendKESSInternalLOGCompletedEventHandler dc;
+        private getvagfilelenabbCompletedEventHandler dd;
+        private getvagfileabbCompletedEventHandler de;
+        private getvagfilelenCompletedEventHandler df;
+        private getvagfileCompletedEventHandler dg;
+        private getCVNabbCompletedEventHandler dh;
+        private getTradeInDaysLeftCompletedEventHandler di;
+        private getVRfileabbCompletedEventHandler dj;
+        private compressFileCompletedEventHandler dk;
+        private compressFile1CompletedEventHandler dl;
+        private checkcfgCompletedEventHandler dm;
+        private getcfgCompletedEventHandler dn;
+        private remcfgCompletedEventHandler dp;
+        private logimportcfgCompletedEventHandler dq;
+        private savecfgCompletedEventHandler dr;
+        private checkcfg37CompletedEventHandler ds;
+        private getcfg37CompletedEventHandler dt;
+        private remcfg37CompletedEventHandler du;
+        private usr_registeredCompletedEventHandler dv;
+        private usr_registered_ssoCompletedEventHandler dw;
+        private usr_check_registered_ssoCompletedEventHandler dx;
+        private check_emailCompletedEventHandler dy;
+        private reguserCompletedEventHandler dz;
+        private register_userCompletedEventHandler ea;
+        private get_registered_user_logo_imageCompletedEventHandler eb;
+        private get_registered_user_dataCompletedEventHandler ec;
+        private get_registered_user_id_by_device_snCompletedEventHandler ed;
+        private get_subscription_infoCompletedEventHandler ee;
+        private get_subscription_info1CompletedEventHandler ef;
+        private sendverinfoCompletedEventHandler eg;
+        private sfbkCompletedEventHandler eh;
+        private sendsetuplogCompletedEventHandler ei;
+
         /// <summary>
         /// Every completion event in this class uses the same lock-free add/remove pair instead of
         /// a plain field-like event. Each pair owns one backing field, here cz, and no two events

@@ -5,29 +5,25 @@ namespace KSuiteService.KV2Services {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="kessv2Soap", Namespace="http://obnovel.to/")]
     public partial class kessv2 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
-        public event get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompleted;
+        public event get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompleted { add { this.ed += value; } remove { this.ed -= value; } }
         
         /// <remarks/>
-        public event get_subscription_infoCompletedEventHandler get_subscription_infoCompleted;
+        public event get_subscription_infoCompletedEventHandler get_subscription_infoCompleted { add { this.ee += value; } remove { this.ee -= value; } }
         
         /// <remarks/>
-        public event get_subscription_info1CompletedEventHandler get_subscription_info1Completed;
+        public event get_subscription_info1CompletedEventHandler get_subscription_info1Completed { add { this.ef += value; } remove { this.ef -= value; } }
         
         /// <remarks/>
-        public event sendverinfoCompletedEventHandler sendverinfoCompleted;
+        public event sendverinfoCompletedEventHandler sendverinfoCompleted { add { this.eg += value; } remove { this.eg -= value; } }
         
         /// <remarks/>
-        public event sfbkCompletedEventHandler sfbkCompleted;
+        public event sfbkCompletedEventHandler sfbkCompleted { add { this.eh += value; } remove { this.eh -= value; } }
         
         /// <remarks/>
-        public event sendsetuplogCompletedEventHandler sendsetuplogCompleted;
+        public event sendsetuplogCompletedEventHandler sendsetuplogCompleted { add { this.ei += value; } remove { this.ei -= value; } }
         
         /// <remarks/>
         public event seed_keyCompletedEventHandler seed_keyCompleted;

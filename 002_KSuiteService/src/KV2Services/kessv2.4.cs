@@ -8,84 +8,6 @@ namespace KSuiteService.KV2Services {
     public partial class kessv2 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Each operation has one completion callback. It stays null until the first asynchronous
-        /// call of that operation, is created then, and is reused after that. InvokeAsync captures
-        /// the synchronization context of the calling thread and posts completions back to it, so
-        /// on a UI thread the Completed handlers run on that thread.
-        /// </summary>
-        private System.Threading.SendOrPostCallback sendata1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback sendata2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback sendata3OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback g37lenOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback g37fileOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getksuiteinfofilelengthOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getksuiteupdinfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getksuitefileOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getinfofilelengthOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getupdinfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getfileOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback isgosdownloadenabledOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback slfOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback slf_1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SendKESSInternalLOGOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getvagfilelenabbOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getvagfileabbOperationCompleted;
-        
-        /// <summary>
-        /// A completion event is raised only if a handler is attached when the reply arrives. With
-        /// no handler, the result and any error are discarded.
-        /// </summary>
-        public event sendata1CompletedEventHandler sendata1Completed;
-        
-        public event sendata2CompletedEventHandler sendata2Completed;
-        
-        public event sendata3CompletedEventHandler sendata3Completed;
-        
-        public event g37lenCompletedEventHandler g37lenCompleted;
-        
-        public event g37fileCompletedEventHandler g37fileCompleted;
-        
-        public event getksuiteinfofilelengthCompletedEventHandler getksuiteinfofilelengthCompleted;
-        
-        public event getksuiteupdinfoCompletedEventHandler getksuiteupdinfoCompleted;
-        
-        public event getksuitefileCompletedEventHandler getksuitefileCompleted;
-        
-        public event getinfofilelengthCompletedEventHandler getinfofilelengthCompleted;
-        
-        public event getupdinfoCompletedEventHandler getupdinfoCompleted;
-        
-        public event getfileCompletedEventHandler getfileCompleted;
-        
-        public event isgosdownloadenabledCompletedEventHandler isgosdownloadenabledCompleted;
-        
-        public event slfCompletedEventHandler slfCompleted;
-        
-        public event slf_1CompletedEventHandler slf_1Completed;
-        
-        public event SendKESSInternalLOGCompletedEventHandler SendKESSInternalLOGCompleted;
-        
-        public event getvagfilelenabbCompletedEventHandler getvagfilelenabbCompleted;
-        
-        public event getvagfileabbCompletedEventHandler getvagfileabbCompleted;
-        
-        /// <summary>
         /// InvokeAsync finds the operation by the method name "sendata1" on this class and reads
         /// its SOAP attribute there, so the string must stay equal to that method's name. Values in
         /// the array are matched by position, so their order must follow that method's parameters.
@@ -524,9 +446,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OnisgosdownloadenabledOperationCompleted(object arg) {
-            if ((this.isgosdownloadenabledCompleted != null)) {
+            if ((this.cz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.isgosdownloadenabledCompleted(this, new isgosdownloadenabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cz(this, new isgosdownloadenabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +480,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OnslfOperationCompleted(object arg) {
-            if ((this.slfCompleted != null)) {
+            if ((this.da != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.slfCompleted(this, new slfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.da(this, new slfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -592,9 +514,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void Onslf_1OperationCompleted(object arg) {
-            if ((this.slf_1Completed != null)) {
+            if ((this.db != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.slf_1Completed(this, new slf_1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.db(this, new slf_1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -626,9 +548,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OnSendKESSInternalLOGOperationCompleted(object arg) {
-            if ((this.SendKESSInternalLOGCompleted != null)) {
+            if ((this.dc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendKESSInternalLOGCompleted(this, new SendKESSInternalLOGCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dc(this, new SendKESSInternalLOGCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -666,9 +588,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OngetvagfilelenabbOperationCompleted(object arg) {
-            if ((this.getvagfilelenabbCompleted != null)) {
+            if ((this.dd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getvagfilelenabbCompleted(this, new getvagfilelenabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dd(this, new getvagfilelenabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -724,9 +646,9 @@ namespace KSuiteService.KV2Services {
         /// still raises this event and carries no usable data.
         /// </summary>
         private void OngetvagfileabbOperationCompleted(object arg) {
-            if ((this.getvagfileabbCompleted != null)) {
+            if ((this.de != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getvagfileabbCompleted(this, new getvagfileabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.de(this, new getvagfileabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

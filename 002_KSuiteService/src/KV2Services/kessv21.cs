@@ -659,5 +659,12 @@ namespace KSuiteService.KV2Services {
                         data_in,
                         data_out}, this.seed_keyOperationCompleted, userState);
         }
+        
+        private void Onseed_keyOperationCompleted(object arg) {
+            if ((this.seed_keyCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.seed_keyCompleted(this, new seed_keyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -1,0 +1,6 @@
+namespace KSuiteService.Data
+{
+    public class TradeInData
+    {
+    }
+}
