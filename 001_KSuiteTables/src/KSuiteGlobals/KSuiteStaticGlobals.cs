@@ -882,6 +882,10 @@ namespace KSuiteGlobals {
 			return ret;
 		}
 
+		public static IEnumerable<int> LoaderModeIds {
+			get { return LMD.Select(x => x.Mode); }
+		}
+
 		public static string GetLoaderModeDescription(int Id, bool LongDesc) {
 			string ret = string.Empty;
 			if (LMD.Any(x => x.Mode == Id)) {

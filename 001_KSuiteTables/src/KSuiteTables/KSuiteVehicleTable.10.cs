@@ -5,11 +5,7 @@ using AlvaZa;
 
 #region ##### imports ##### 
 using System.Data;
-using System.Data.SQLite;
-using SuiteService;
 using System.Windows.Forms;
-using DevExpress.Data;
-using DevExpress.XtraEditors;
 #endregion
 
 namespace KSuiteTables

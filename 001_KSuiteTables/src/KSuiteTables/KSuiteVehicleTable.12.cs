@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using SuiteCommon;
-using SuiteService;
 
 using AlvaZa;
 

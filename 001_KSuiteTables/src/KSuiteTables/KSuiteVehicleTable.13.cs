@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
-using SuiteExtensions;
 using AlvaZa.Devices.KTag;
-using KSuiteCommand;
-using SuiteCommon;
 
 namespace KSuiteTables
 {

@@ -1,18 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SQLite;
 using System.Windows.Forms;
 using System.Linq;
 using System.Data.SqlClient;
 
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.UI;
 
 namespace KSuiteTables
 {

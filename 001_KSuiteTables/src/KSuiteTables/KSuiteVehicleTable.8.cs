@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using AlvaZa;
 using System.Data;
-using log4net;
 
 namespace KSuiteTables
 {

@@ -4,12 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using AlvaZa;
-using KSuiteSvr;
-using KSuiteUC;
-using KSuiteUtilities;
-using log4net;
-using SuiteCommon.Tables;
-using System.Data.SQLite;
 
 namespace KSuiteTables {
     public partial class KSuiteVehicleTable : KSuiteTables {

@@ -1,0 +1,12 @@
+namespace AlvaZa.Devices
+{
+	/// <summary>
+	/// Base definitions of the device kinds.
+	/// </summary>
+	public class GlobalDevicesDefs
+	{
+		public class Loader
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlvaZa.Devices
+{
+	/// <summary>
+	/// A K-TAG tool.
+	/// </summary>
+	public class KTagDevice : IDevice
+	{
+	}
+}

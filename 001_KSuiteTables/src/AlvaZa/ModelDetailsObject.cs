@@ -1,0 +1,20 @@
+namespace AlvaZa
+{
+	/// <summary>
+	/// Plain holder of one row of a vehicle-table list; the constructor assigns its arguments in
+	/// property order.
+	/// </summary>
+	public class ModelDetailsObject
+	{
+		public string ModelGeneration { get; set; }
+		public string ModelCode { get; set; }
+		public string ModelType { get; set; }
+
+		public ModelDetailsObject(string i_modelGeneration, string i_modelCode, string i_modelType)
+		{
+			ModelGeneration = i_modelGeneration;
+			ModelCode = i_modelCode;
+			ModelType = i_modelType;
+		}
+	}
+}
