@@ -44,8 +44,3 @@ public class DeviceFolderScope : IDisposable
         Directory.Delete(Root, true);
     }
 }
-
-[CollectionDefinition("Devices", DisableParallelization = true)]
-public class DevicesCollection
-{
-}

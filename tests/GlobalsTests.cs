@@ -9,7 +9,6 @@ using Ionic.Zip;
 using KSuiteGlobals;
 using Xunit;
 
-[Collection("Globals")]
 public class GlobalsTests : IDisposable
 {
     private readonly string m_dir = Path.Combine(Path.GetTempPath(), "ksuite-" + Guid.NewGuid());
@@ -20,9 +19,13 @@ public class GlobalsTests : IDisposable
         KSuiteStaticGlobals.SetWorkingFolder(m_dir);
     }
 
+    private bool m_fontLoaded;
+
     public void Dispose()
     {
-        Directory.Delete(m_dir, true);
+        // A loaded font keeps reading its file, so that folder stays.
+        if (!m_fontLoaded)
+            Directory.Delete(m_dir, true);
     }
 
     private static byte[] Entry(ZipFile zip, string name, string password = null)
@@ -128,6 +131,7 @@ public class GlobalsTests : IDisposable
         Directory.CreateDirectory(KSuiteStaticGlobals.FontDir);
         File.Copy("/usr/share/fonts/truetype/lato/Lato-Regular.ttf", KSuiteStaticGlobals.FontPath);
         KSuiteStaticGlobals.LoadCustomFont();
+        m_fontLoaded = true;
         Assert.Equal("Lato", KSuiteStaticGlobals.FontRegularSize15.FontFamily.Name);
 
         KSuiteStaticGlobals.SetFontSize(AlvaZa.WindowSizeManager.Size.Small);
@@ -140,6 +144,11 @@ public class GlobalsTests : IDisposable
         Assert.Equal(45, KSuiteStaticGlobals.FORM_LOGO_IMAGE_X);
         KSuiteStaticGlobals.SetGraphicConstantValues(AlvaZa.WindowSizeManager.Size.Large);
         Assert.Equal(64, KSuiteStaticGlobals.FORM_LOGO_IMAGE_X);
+
+        // Mono's libgdiplus can't measure fonts of a private collection, so the forms of later
+        // tests go back to the default font.
+        foreach (var field in typeof(KSuiteStaticGlobals).GetFields().Where(f => f.FieldType == typeof(Font)))
+            field.SetValue(null, null);
     }
 
     [Fact]

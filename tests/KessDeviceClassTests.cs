@@ -4,7 +4,6 @@ using AlvaZa.Devices;
 using KSuiteService;
 using Xunit;
 
-[Collection("Devices")]
 public class KessDeviceClassTests
 {
     [Fact]
