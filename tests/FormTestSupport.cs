@@ -43,3 +43,40 @@ public static class Pump
         return null;
     }
 }
+
+/// <summary>
+/// Answers the save dialogs and message boxes that open on this thread while it lives: a save
+/// dialog gets the next file name and Save, a message box OK.
+/// </summary>
+public class DialogAnswerer : IDisposable
+{
+    private readonly Timer m_timer = new Timer { Interval = 100 };
+    private readonly System.Collections.Generic.Queue<string> m_fileNames;
+    public int MessagesAnswered;
+
+    public DialogAnswerer(params string[] i_fileNames)
+    {
+        m_fileNames = new System.Collections.Generic.Queue<string>(i_fileNames);
+        m_timer.Tick += (s, e) => {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) {
+                var ok = (Button)Pump.Find(form, c => c is Button && (c.Text == "Save" || c.Text == "OK"));
+                var fileName = Pump.Find(form, c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown);
+                if (ok == null || !form.Visible)
+                    continue;
+                if (fileName != null && m_fileNames.Count > 0)
+                    fileName.Text = m_fileNames.Dequeue();
+                else if (fileName == null)
+                    MessagesAnswered++;
+                else
+                    continue;
+                ok.PerformClick();
+            }
+        };
+        m_timer.Start();
+    }
+
+    public void Dispose()
+    {
+        m_timer.Dispose();
+    }
+}
