@@ -24,10 +24,11 @@ namespace AlvaZa
 				BackgroundImageLayout = ImageLayout.Zoom
 			};
 			ButtonsArea = new WorkingAreaPanel { Name = "ButtonsArea" };
-			ButtonsArea.Padding = new Padding(160, 80, 20, 10);
+			ButtonsArea.Dock = DockStyle.None;
+			ButtonsArea.Bounds = new Rectangle(160, 80, 620, 340);
+			ButtonsArea.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			Controls.Add(InternalLogoPanel);
 			Controls.Add(ButtonsArea);
-			ButtonsArea.SendToBack();
 		}
 
 		public void CenterScreen()

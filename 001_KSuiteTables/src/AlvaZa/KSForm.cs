@@ -38,7 +38,7 @@ namespace AlvaZa
 			AlienLogoPanel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			FormTitleLabel = new Label { Name = "FormTitleLabel", AutoSize = true, Location = new Point(FormLogoX + 180, FormLogoY + 14), Text = Localizer.GetString(FormTitleID) };
 
-			BackButtonPanel = new Panel { Name = "BackButtonPanel", Dock = DockStyle.Bottom, Height = 60 };
+			BackButtonPanel = new Panel { Name = "BackButtonPanel", Size = new Size(800, 60), Dock = DockStyle.Bottom };
 			BackHomePanel = ButtonPanel(KSuiteStaticGlobals.IMG_BUTTON_HOME, 10, "BackHomePanel", AnchorStyles.Left);
 			ManualButtonPanel = ButtonPanel(KSuiteStaticGlobals.IMG_BUTTON_MANUAL, 60, "ManualButtonPanel", AnchorStyles.Left);
 			StoreButtonPanel = ButtonPanel(KSuiteStaticGlobals.IMG_BUTTON_STORE, 650, "StoreButtonPanel", AnchorStyles.Right);
