@@ -176,3 +176,22 @@ public class GlobalsTests : IDisposable
         Assert.False(KSuiteStaticGlobals.ProcessAlreadyRunning("no-such-process-here"));
     }
 }
+
+public class CenteringTests
+{
+    [Fact]
+    public void ControlsCenterInTheirParentAndFormsInTheirOwner()
+    {
+        using (var owner = new Form { StartPosition = FormStartPosition.Manual, Location = new Point(100, 50), ClientSize = new Size(400, 300) })
+        using (var owned = new Form { StartPosition = FormStartPosition.Manual, Size = new Size(200, 100) }) {
+            var child = new Panel { Size = new Size(100, 40) };
+            owner.Controls.Add(child);
+            KSuiteStaticGlobals.CenterInParent(child);
+            Assert.Equal(new Point(150, 130), child.Location);
+
+            owned.Owner = owner;
+            KSuiteStaticGlobals.CenterInOwner(owned);
+            Assert.Equal(new Point(100 + 100, 50 + 100), owned.Location);
+        }
+    }
+}

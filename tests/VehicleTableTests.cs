@@ -108,6 +108,10 @@ public class VehicleTableTests : IDisposable
         Assert.Equal("CAGA", engine.EngineCode);
         var kw = Assert.Single(table.GetKWList(1, "Car", "Audi", "A4", "B8", "8K", "Avant", "Diesel", "2010", "2.0 TDI", "Euro5", "", "VW", "EA189", "CAGA"));
         Assert.Equal(105, kw.Kw);
+        var row = Assert.Single(table.GetVersionEngineKWList(1, "Car", "Audi", "ECU", "A4", "B8", "8K", "Avant", "Diesel", "2010"));
+        Assert.Equal(new object[] { "2.0 TDI", "CAGA", 1968, 141 }, new object[] { row.Version, row.EngineCode, row.Cm3, row.Hp });
+        var ecu = Assert.Single(table.GetECUList(1, "Car", "Audi", "ECU", "A4", "B8", "8K", "Avant", "Diesel", "2010", "2.0 TDI", "Euro5", "", "VW", "EA189", "CAGA", 1968, 120, 105, 143, 141, 320, 236));
+        Assert.Equal("EDC17C46", ecu.EcuVersion);
         var prt = Assert.Single(table.GetKessPrtInfoList(1, "Car", "Audi", "ECU", "A4", "B8", "8K", "Avant", "Diesel", "2010", "2.0 TDI", "Euro5", "", "VW", "EA189", "CAGA", 1968, 120, 105, 143, 141, 320, 236, "Bosch", "EDC17C46", "ECU"));
         Assert.Equal("100", prt.Prt);
 
