@@ -21,11 +21,8 @@ namespace AlvaZa.Devices.Kess
     {
         private const int NOT_FOUND = -1;
 
-        public string DBDataPath { get; private set; }
-        public string DLLPath { get; private set; }
-
-        public void KESSSetDBDataPath(string i_path) { DBDataPath = i_path; }
-        public void KESSSetDLLPath_DS(string i_path) { DLLPath = i_path; }
+        public void KESSSetDBDataPath(string i_path) { }
+        public void KESSSetDLLPath_DS(string i_path) { }
         public int KESSModeOfKessFam(int i_kessFam) { return 0; }
         public int KESSGeniusFamFromKessFam(int i_modeID, int i_kessFam) { return 0; }
         public int KESSSearchFamTable(int i_geniusFam, ref s_KF io_famTable) { return NOT_FOUND; }

@@ -22,10 +22,6 @@ namespace AlvaZa
 		protected Panel ManualButtonPanel;
 		protected Label FormTitleLabel;
 
-		public KSForm() : this(KSuiteStaticGlobals.IMG_KSUITE_FORM_LOGO, null, KSuiteStaticGlobals.FORM_LOGO_IMAGE_X, KSuiteStaticGlobals.FORM_LOGO_IMAGE_Y)
-		{
-		}
-
 		public KSForm(string FormLogo, string FormTitleID, int FormLogoX, int FormLogoY)
 		{
 			SuspendLayout();

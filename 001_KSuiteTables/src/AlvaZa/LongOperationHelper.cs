@@ -21,6 +21,7 @@ namespace AlvaZa
 
 		public void Start()
 		{
+			// The splash's handle exists before the operation reports its first progress.
 			IntPtr handle = m_splash.Handle;
 			Exception failure = null;
 			Thread worker = new Thread(() => {
