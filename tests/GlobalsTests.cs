@@ -155,17 +155,23 @@ public class GlobalsTests : IDisposable
     public void SetLanguageSwitchesTheCultureAndReappliesOpenForms()
     {
         var culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+        using (var sub = new HostLogForm())
         using (var form = new AlvaZa.DownloadLogForm()) {
+            sub.Show();
             form.Show();
-            form.ClientSize = new Size(300, 200);
+            sub.ClientSize = form.ClientSize = new Size(300, 200);
             new KSuiteStaticGlobals().SetLanguage(KSuiteStaticGlobals.LANG_ID_IT);
             Assert.Equal("it-IT", System.Threading.Thread.CurrentThread.CurrentUICulture.Name);
             Assert.Equal(new Size(800, 500), form.ClientSize);
+            Assert.Equal(new Size(800, 500), sub.ClientSize);
             form.Close();
+            sub.Close();
         }
         System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
         System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = null;
     }
+
+    private class HostLogForm : AlvaZa.DownloadLogForm { }
 
     [Fact]
     public void ProcessChecks()

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Threading;
@@ -6,8 +7,8 @@ using System.Windows.Forms;
 namespace AlvaZa
 {
 	/// <summary>
-	/// Switches the UI language: SetLanguage sets the UI culture, TranslateAll applies each open
-	/// form's own resources again in that culture.
+	/// Switches the UI language: SetLanguage sets the UI culture, TranslateAll applies to each open
+	/// form the resources of the nearest class in its hierarchy that has them, in that culture.
 	/// </summary>
 	public class Translate
 	{
@@ -29,7 +30,14 @@ namespace AlvaZa
 		public void TranslateAll()
 		{
 			foreach (Form form in Application.OpenForms) {
-				ComponentResourceManager resources = new ComponentResourceManager(form.GetType());
+				Type type = form.GetType();
+				while (type != typeof(Form) && type.Assembly.GetManifestResourceInfo(type.FullName + ".resources") == null) {
+					type = type.BaseType;
+				}
+				if (type == typeof(Form)) {
+					continue;
+				}
+				ComponentResourceManager resources = new ComponentResourceManager(type);
 				resources.ApplyResources(form, "$this");
 				ApplyToChildren(resources, form);
 			}

@@ -1057,7 +1057,7 @@ namespace KSuiteGlobals {
 		//Ritorna il filename del file entry più vecchio all'interno del file
 		private static string GetOldestFileNameInZip(ZipFile zip) {
 			string retVal = "";
-			DateTime OldCreationTime = DateTime.Now;
+			DateTime OldCreationTime = DateTime.UtcNow;
 			foreach (ZipEntry e in zip) {
 				DateTime NewCreationTime = e.CreationTime;
 				if (NewCreationTime.CompareTo(OldCreationTime) < 0) {

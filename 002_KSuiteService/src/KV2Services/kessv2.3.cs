@@ -8,22 +8,136 @@ namespace KSuiteService.KV2Services {
     public partial class kessv2 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
-        public event get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompleted { add { this.ed += value; } remove { this.ed -= value; } }
+        public event get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompleted {
+            add {
+                get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent1 = this.ed;
+                get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent2;
+                do {
+                    get_registered_user_id_by_device_snCompletedEvent2 = get_registered_user_id_by_device_snCompletedEvent1;
+                    get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent3 = (get_registered_user_id_by_device_snCompletedEventHandler)System.Delegate.Combine(get_registered_user_id_by_device_snCompletedEvent2, value);
+                    get_registered_user_id_by_device_snCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ed, get_registered_user_id_by_device_snCompletedEvent3, get_registered_user_id_by_device_snCompletedEvent2);
+                } while ((object)get_registered_user_id_by_device_snCompletedEvent1 != (object)get_registered_user_id_by_device_snCompletedEvent2);
+            }
+            remove {
+                get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent1 = this.ed;
+                get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent2;
+                do {
+                    get_registered_user_id_by_device_snCompletedEvent2 = get_registered_user_id_by_device_snCompletedEvent1;
+                    get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent3 = (get_registered_user_id_by_device_snCompletedEventHandler)System.Delegate.Remove(get_registered_user_id_by_device_snCompletedEvent2, value);
+                    get_registered_user_id_by_device_snCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ed, get_registered_user_id_by_device_snCompletedEvent3, get_registered_user_id_by_device_snCompletedEvent2);
+                } while ((object)get_registered_user_id_by_device_snCompletedEvent1 != (object)get_registered_user_id_by_device_snCompletedEvent2);
+            }
+        }
         
         /// <remarks/>
-        public event get_subscription_infoCompletedEventHandler get_subscription_infoCompleted { add { this.ee += value; } remove { this.ee -= value; } }
+        public event get_subscription_infoCompletedEventHandler get_subscription_infoCompleted {
+            add {
+                get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent1 = this.ee;
+                get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent2;
+                do {
+                    get_subscription_infoCompletedEvent2 = get_subscription_infoCompletedEvent1;
+                    get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent3 = (get_subscription_infoCompletedEventHandler)System.Delegate.Combine(get_subscription_infoCompletedEvent2, value);
+                    get_subscription_infoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ee, get_subscription_infoCompletedEvent3, get_subscription_infoCompletedEvent2);
+                } while ((object)get_subscription_infoCompletedEvent1 != (object)get_subscription_infoCompletedEvent2);
+            }
+            remove {
+                get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent1 = this.ee;
+                get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent2;
+                do {
+                    get_subscription_infoCompletedEvent2 = get_subscription_infoCompletedEvent1;
+                    get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent3 = (get_subscription_infoCompletedEventHandler)System.Delegate.Remove(get_subscription_infoCompletedEvent2, value);
+                    get_subscription_infoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ee, get_subscription_infoCompletedEvent3, get_subscription_infoCompletedEvent2);
+                } while ((object)get_subscription_infoCompletedEvent1 != (object)get_subscription_infoCompletedEvent2);
+            }
+        }
         
         /// <remarks/>
-        public event get_subscription_info1CompletedEventHandler get_subscription_info1Completed { add { this.ef += value; } remove { this.ef -= value; } }
+        public event get_subscription_info1CompletedEventHandler get_subscription_info1Completed {
+            add {
+                get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent1 = this.ef;
+                get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent2;
+                do {
+                    get_subscription_info1CompletedEvent2 = get_subscription_info1CompletedEvent1;
+                    get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent3 = (get_subscription_info1CompletedEventHandler)System.Delegate.Combine(get_subscription_info1CompletedEvent2, value);
+                    get_subscription_info1CompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ef, get_subscription_info1CompletedEvent3, get_subscription_info1CompletedEvent2);
+                } while ((object)get_subscription_info1CompletedEvent1 != (object)get_subscription_info1CompletedEvent2);
+            }
+            remove {
+                get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent1 = this.ef;
+                get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent2;
+                do {
+                    get_subscription_info1CompletedEvent2 = get_subscription_info1CompletedEvent1;
+                    get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent3 = (get_subscription_info1CompletedEventHandler)System.Delegate.Remove(get_subscription_info1CompletedEvent2, value);
+                    get_subscription_info1CompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ef, get_subscription_info1CompletedEvent3, get_subscription_info1CompletedEvent2);
+                } while ((object)get_subscription_info1CompletedEvent1 != (object)get_subscription_info1CompletedEvent2);
+            }
+        }
         
         /// <remarks/>
-        public event sendverinfoCompletedEventHandler sendverinfoCompleted { add { this.eg += value; } remove { this.eg -= value; } }
+        public event sendverinfoCompletedEventHandler sendverinfoCompleted {
+            add {
+                sendverinfoCompletedEventHandler sendverinfoCompletedEvent1 = this.eg;
+                sendverinfoCompletedEventHandler sendverinfoCompletedEvent2;
+                do {
+                    sendverinfoCompletedEvent2 = sendverinfoCompletedEvent1;
+                    sendverinfoCompletedEventHandler sendverinfoCompletedEvent3 = (sendverinfoCompletedEventHandler)System.Delegate.Combine(sendverinfoCompletedEvent2, value);
+                    sendverinfoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.eg, sendverinfoCompletedEvent3, sendverinfoCompletedEvent2);
+                } while ((object)sendverinfoCompletedEvent1 != (object)sendverinfoCompletedEvent2);
+            }
+            remove {
+                sendverinfoCompletedEventHandler sendverinfoCompletedEvent1 = this.eg;
+                sendverinfoCompletedEventHandler sendverinfoCompletedEvent2;
+                do {
+                    sendverinfoCompletedEvent2 = sendverinfoCompletedEvent1;
+                    sendverinfoCompletedEventHandler sendverinfoCompletedEvent3 = (sendverinfoCompletedEventHandler)System.Delegate.Remove(sendverinfoCompletedEvent2, value);
+                    sendverinfoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.eg, sendverinfoCompletedEvent3, sendverinfoCompletedEvent2);
+                } while ((object)sendverinfoCompletedEvent1 != (object)sendverinfoCompletedEvent2);
+            }
+        }
         
         /// <remarks/>
-        public event sfbkCompletedEventHandler sfbkCompleted { add { this.eh += value; } remove { this.eh -= value; } }
+        public event sfbkCompletedEventHandler sfbkCompleted {
+            add {
+                sfbkCompletedEventHandler sfbkCompletedEvent1 = this.eh;
+                sfbkCompletedEventHandler sfbkCompletedEvent2;
+                do {
+                    sfbkCompletedEvent2 = sfbkCompletedEvent1;
+                    sfbkCompletedEventHandler sfbkCompletedEvent3 = (sfbkCompletedEventHandler)System.Delegate.Combine(sfbkCompletedEvent2, value);
+                    sfbkCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.eh, sfbkCompletedEvent3, sfbkCompletedEvent2);
+                } while ((object)sfbkCompletedEvent1 != (object)sfbkCompletedEvent2);
+            }
+            remove {
+                sfbkCompletedEventHandler sfbkCompletedEvent1 = this.eh;
+                sfbkCompletedEventHandler sfbkCompletedEvent2;
+                do {
+                    sfbkCompletedEvent2 = sfbkCompletedEvent1;
+                    sfbkCompletedEventHandler sfbkCompletedEvent3 = (sfbkCompletedEventHandler)System.Delegate.Remove(sfbkCompletedEvent2, value);
+                    sfbkCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.eh, sfbkCompletedEvent3, sfbkCompletedEvent2);
+                } while ((object)sfbkCompletedEvent1 != (object)sfbkCompletedEvent2);
+            }
+        }
         
         /// <remarks/>
-        public event sendsetuplogCompletedEventHandler sendsetuplogCompleted { add { this.ei += value; } remove { this.ei -= value; } }
+        public event sendsetuplogCompletedEventHandler sendsetuplogCompleted {
+            add {
+                sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent1 = this.ei;
+                sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent2;
+                do {
+                    sendsetuplogCompletedEvent2 = sendsetuplogCompletedEvent1;
+                    sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent3 = (sendsetuplogCompletedEventHandler)System.Delegate.Combine(sendsetuplogCompletedEvent2, value);
+                    sendsetuplogCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ei, sendsetuplogCompletedEvent3, sendsetuplogCompletedEvent2);
+                } while ((object)sendsetuplogCompletedEvent1 != (object)sendsetuplogCompletedEvent2);
+            }
+            remove {
+                sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent1 = this.ei;
+                sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent2;
+                do {
+                    sendsetuplogCompletedEvent2 = sendsetuplogCompletedEvent1;
+                    sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent3 = (sendsetuplogCompletedEventHandler)System.Delegate.Remove(sendsetuplogCompletedEvent2, value);
+                    sendsetuplogCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ei, sendsetuplogCompletedEvent3, sendsetuplogCompletedEvent2);
+                } while ((object)sendsetuplogCompletedEvent1 != (object)sendsetuplogCompletedEvent2);
+            }
+        }
         
         /// <remarks/>
         public event seed_keyCompletedEventHandler seed_keyCompleted;
