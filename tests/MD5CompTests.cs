@@ -23,6 +23,13 @@ public class MD5CompTests
         Assert.True(md5.Compare(Buffer, Hex(Buffer).ToLowerInvariant()));
         Assert.False(md5.Compare(Buffer, hash));
         Assert.True(md5.Compare(Buffer, new byte[16]));
+
+        // A stream just written, left at its end, is hashed whole.
+        var written = new System.IO.MemoryStream();
+        written.Write(Buffer, 0, Buffer.Length);
+        byte[] fromStream = null;
+        md5.Calculate(written, ref fromStream);
+        Assert.Equal(hash, fromStream);
     }
 
     [Fact]

@@ -21,7 +21,7 @@ namespace MD5COMPUTE
         }
         public void Calculate(MemoryStream M, ref byte[] ReturnHash)
         {
-            ReturnHash = md5Hasher.ComputeHash(M);
+            ReturnHash = md5Hasher.ComputeHash(M.ToArray());
         }
         public void Calculate(byte[] Buffer, MD5Area[] Address, ref byte[] ReturnHash)
         {
