@@ -11,7 +11,6 @@ public class SelectionFormTests
     {
         private readonly IDeviceRegister m_register;
         public readonly List<string> Calls = new List<string>();
-        public bool IsShown;
 
         public SelectionForm(IDeviceRegister i_register) { m_register = i_register; }
 
@@ -24,7 +23,6 @@ public class SelectionFormTests
         public void PressTab(int i_tab) { Press(i_tab == TAB_KESS ? KessButtonPanel : i_tab == TAB_KTAG ? LoaderButtonPanel : KSuiteButtonPanel); }
         public bool TabEnabled(int i_tab) { return (i_tab == TAB_KESS ? KessButtonPanel : i_tab == TAB_KTAG ? LoaderButtonPanel : KSuiteButtonPanel).Enabled; }
 
-        protected override void OnShown(EventArgs e) { base.OnShown(e); IsShown = true; }
         protected override void LoadData() { Calls.Add("LoadData"); }
         protected override void SearchText() { Calls.Add("Search:" + SearchBox.Text); }
         protected override void ClearFilterString() { Calls.Add("ClearFilter"); }
@@ -41,8 +39,10 @@ public class SelectionFormTests
         var register = new TestRegister();
         register.Devices.AddRange(i_devices);
         var form = new SelectionForm(register);
+        bool shown = false;
+        form.Shown += (s, e) => shown = true;
         form.Show();
-        Pump.Until(() => form.IsShown);
+        Pump.Until(() => shown);
         return form;
     }
 

@@ -89,6 +89,13 @@ public class VehicleTableTests : IDisposable
         var protocols = Load(RecordType: 2);
         Assert.Equal(new[] { "0", "101", "100" }.OrderBy(p => p), protocols.RecordList.Select(r => r.KESSv2ProtocolInt.ToString()).OrderBy(p => p));
         Assert.All(protocols.RecordList, r => Assert.Null(r.Brand));
+
+        // A row with no model, generation, code or type loads with empty model details.
+        using (var connection = new SqliteConnection("Data Source=" + m_db)) {
+            connection.Open();
+            new SqliteCommand("INSERT INTO VEHICLES (ID, VEHICLETYPE, ECUTYPE, BRAND, KESSV2PROTOCOL, RELEASEKESSV2, KTAGPROTOCOL) VALUES (5, 'Car', 'ECU', 'Fiat', 102, 200, 0)", connection).ExecuteNonQuery();
+        }
+        Assert.Equal("", Load().GetVehicleDataById(5).ModelDetails);
     }
 
     [Fact]

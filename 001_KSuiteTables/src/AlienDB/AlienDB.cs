@@ -72,8 +72,8 @@ namespace AlienDB
 
         public void queryFinalize()
         {
-            m_reader.Close();
-            m_command.Dispose();
+            if (m_reader != null) m_reader.Close();
+            if (m_command != null) m_command.Dispose();
         }
 
         public void Close()

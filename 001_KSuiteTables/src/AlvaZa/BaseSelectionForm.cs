@@ -41,6 +41,8 @@ namespace AlvaZa
         {
             if (disposing && (this.components != null))
                 this.components.Dispose();
+            if (disposing)
+                timer.Dispose();
             base.Dispose(disposing);
         }
 
@@ -299,6 +301,9 @@ namespace AlvaZa
             // Set after the load and the tab choice, so a search only starts once the data is
             // there.
             SearchBox.Enabled = true;
+
+            // Raises Shown once the data is loaded and the tab chosen.
+            base.OnShown(e);
         }
         /// <summary>
         /// Runs on the helper's thread, so LoadData overrides must not touch controls without

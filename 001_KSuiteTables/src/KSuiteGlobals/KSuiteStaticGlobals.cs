@@ -511,7 +511,7 @@ namespace KSuiteGlobals {
 					FontRegularSize11Bis = new Font(pfc.Families[0], 11 / ScalingFactor, FontStyle.Regular);
 					FontRegularSize13 = new Font(pfc.Families[0], 13 / ScalingFactor, FontStyle.Regular);
 					FontRegularSize15 = new Font(pfc.Families[0], 15 / ScalingFactor, FontStyle.Regular);
-					FontRegularSize16 = new Font(pfc.Families[0], 15 / ScalingFactor, FontStyle.Regular);
+					FontRegularSize16 = new Font(pfc.Families[0], 16 / ScalingFactor, FontStyle.Regular);
 					FontRegularSize18 = new Font(pfc.Families[0], 18 / ScalingFactor, FontStyle.Regular);
 					FontRegularSize20 = new Font(pfc.Families[0], 20 / ScalingFactor, FontStyle.Regular);
 
@@ -1051,6 +1051,7 @@ namespace KSuiteGlobals {
 					}
 				}
 				zip.Save();
+				zip.Dispose();
 			}
 		}
 

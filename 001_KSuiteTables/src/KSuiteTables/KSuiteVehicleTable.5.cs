@@ -62,10 +62,8 @@ namespace KSuiteTables
         }
 
         /// <summary>
-        /// Unlike GetModelYearList, this query is not narrowed by ECUType. Each successive OrderBy
-        /// re-sorts the whole sequence, and LINQ sorting is stable. The final order is therefore by
-        /// EmissionStandardTier, then EmissionStandardEuro, then Version. For example, (V2, Euro5,
-        /// T1) comes before (V1, Euro6, T2).
+        /// Unlike GetModelYearList, this query is not narrowed by ECUType. The result is ordered by
+        /// Version, then EmissionStandardEuro, then EmissionStandardTier.
         /// </summary>
         public List<AlvaZa.VersionObject> GetVersionList(int SelTab, string VehicleType, string Brand, string Model, string ModelGeneration, string ModelCode, string ModelType, string Fuel, string ModelYear)
         {
@@ -86,8 +84,8 @@ namespace KSuiteTables
                                       Select(x => new { Version = x.Version, EmissionStandardEuro = x.EmissionStandardEuro, EmissionStandardTier = x.EmissionStandardTier }).
                                       Distinct().
                                       OrderBy(x => x.Version).
-                                      OrderBy(x => x.EmissionStandardEuro).
-                                      OrderBy(x => x.EmissionStandardTier).
+                                      ThenBy(x => x.EmissionStandardEuro).
+                                      ThenBy(x => x.EmissionStandardTier).
                                       Select(x => new AlvaZa.VersionObject(x.Version, x.EmissionStandardEuro, x.EmissionStandardTier)).
                                       ToList();
                 case 1:
@@ -103,8 +101,8 @@ namespace KSuiteTables
                                       Select(x => new { Version = x.Version, EmissionStandardEuro = x.EmissionStandardEuro, EmissionStandardTier = x.EmissionStandardTier }).
                                       Distinct().
                                       OrderBy(x => x.Version).
-                                      OrderBy(x => x.EmissionStandardEuro).
-                                      OrderBy(x => x.EmissionStandardTier).
+                                      ThenBy(x => x.EmissionStandardEuro).
+                                      ThenBy(x => x.EmissionStandardTier).
                                       Select(x => new AlvaZa.VersionObject(x.Version, x.EmissionStandardEuro, x.EmissionStandardTier)).
                                       ToList();
                 case 2:
@@ -120,8 +118,8 @@ namespace KSuiteTables
                                       Select(x => new { Version = x.Version, EmissionStandardEuro = x.EmissionStandardEuro, EmissionStandardTier = x.EmissionStandardTier }).
                                       Distinct().
                                       OrderBy(x=>x.Version).
-                                      OrderBy(x=>x.EmissionStandardEuro).
-                                      OrderBy(x=>x.EmissionStandardTier).
+                                      ThenBy(x=>x.EmissionStandardEuro).
+                                      ThenBy(x=>x.EmissionStandardTier).
                                       Select(x => new AlvaZa.VersionObject(x.Version, x.EmissionStandardEuro, x.EmissionStandardTier)).
                                       ToList();
                 // Unknown tabs give null, not an empty list, so callers must check for null

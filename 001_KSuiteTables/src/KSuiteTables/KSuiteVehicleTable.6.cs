@@ -18,9 +18,8 @@ namespace KSuiteTables
 			{
 
 				case 0://OBD
-					// Each OrderBy re-sorts the whole sequence, and because LINQ's sort is stable
-					// the last key wins, so the result is ordered by EngineCode, then EngineModel,
-					// then EngineManufacturer. Distinct compares the anonymous objects by all
+					// The result is ordered by EngineManufacturer, then EngineModel, then
+					// EngineCode. Distinct compares the anonymous objects by all
 					// three fields with ordinal, case-sensitive string equality.
 					return RecordList.Where(x => x.VehicleType.Equals(VehicleType, scIgnore))
 						.Where(x => x.Brand.Equals(Brand, scIgnore))
@@ -35,7 +34,7 @@ namespace KSuiteTables
                         .Where(x => x.EmissionStandardTier.Equals(EmissionStandardTier, scIgnore))
 						.Select(x => new { x.EngineManufacturer, x.EngineModel, x.EngineCode })
 						.Distinct()
-						.OrderBy(x => x.EngineManufacturer).OrderBy(x => x.EngineModel).OrderBy(x => x.EngineCode)
+						.OrderBy(x => x.EngineManufacturer).ThenBy(x => x.EngineModel).ThenBy(x => x.EngineCode)
 						.Select(x => new EngineObject(x.EngineManufacturer, x.EngineModel, x.EngineCode)).ToList();
 
 				case 1://KESS
@@ -56,7 +55,7 @@ namespace KSuiteTables
                         .Where(x => x.EmissionStandardTier.Equals(EmissionStandardTier, scIgnore))
 						.Select(x => new { x.EngineManufacturer, x.EngineModel, x.EngineCode })
 						.Distinct()
-						.OrderBy(x => x.EngineManufacturer).OrderBy(x => x.EngineModel).OrderBy(x => x.EngineCode)
+						.OrderBy(x => x.EngineManufacturer).ThenBy(x => x.EngineModel).ThenBy(x => x.EngineCode)
 						.Select(x => new EngineObject(x.EngineManufacturer, x.EngineModel, x.EngineCode)).ToList();
 
 				case 2://KTAG
@@ -75,7 +74,7 @@ namespace KSuiteTables
                         .Where(x => x.EmissionStandardTier.Equals(EmissionStandardTier, scIgnore))
 						.Select(x => new { x.EngineManufacturer, x.EngineModel, x.EngineCode })
 						.Distinct()
-						.OrderBy(x => x.EngineManufacturer).OrderBy(x => x.EngineModel).OrderBy(x => x.EngineCode)
+						.OrderBy(x => x.EngineManufacturer).ThenBy(x => x.EngineModel).ThenBy(x => x.EngineCode)
 						.Select(x => new EngineObject(x.EngineManufacturer, x.EngineModel, x.EngineCode)).ToList();
 
 				// Any other tab returns null, not an empty list, so callers must check for null.

@@ -41,7 +41,7 @@ namespace KSuiteTables
                             .Where(x => x.EngineCode.Equals(EngineCode, scIgnore))
                             .Select(x => new { x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb })
                             .Distinct()
-                            .OrderBy(x => x.cm3).OrderBy(x => x.cui).OrderBy(x => x.KW).OrderBy(x => x.PS).OrderBy(x => x.HP).OrderBy(x => x.Nm).OrderBy(x => x.ftlb).Select(x => new AlvaZa.KWObject(x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb))
+                            .OrderBy(x => x.cm3).ThenBy(x => x.cui).ThenBy(x => x.KW).ThenBy(x => x.PS).ThenBy(x => x.HP).ThenBy(x => x.Nm).ThenBy(x => x.ftlb).Select(x => new AlvaZa.KWObject(x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb))
                             .ToList();
 
                     return obdKwPowerValues;
@@ -68,7 +68,7 @@ namespace KSuiteTables
                             .Where(x => x.EngineCode.Equals(EngineCode, scIgnore))
                             .Select(x => new { x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb })
                             .Distinct()
-                            .OrderBy(x => x.cm3).OrderBy(x => x.cui).OrderBy(x => x.KW).OrderBy(x => x.PS).OrderBy(x => x.HP).OrderBy(x => x.Nm).OrderBy(x => x.ftlb).Select(x => new AlvaZa.KWObject(x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb))
+                            .OrderBy(x => x.cm3).ThenBy(x => x.cui).ThenBy(x => x.KW).ThenBy(x => x.PS).ThenBy(x => x.HP).ThenBy(x => x.Nm).ThenBy(x => x.ftlb).Select(x => new AlvaZa.KWObject(x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb))
                             .ToList();
 
                     return kw2KwPowerValues;
@@ -94,7 +94,7 @@ namespace KSuiteTables
                             .Where(x => x.EngineCode.Equals(EngineCode, scIgnore))
                             .Select(x => new { x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb })
                             .Distinct()
-                            .OrderBy(x => x.cm3).OrderBy(x => x.cui).OrderBy(x => x.KW).OrderBy(x => x.PS).OrderBy(x => x.HP).OrderBy(x => x.Nm).OrderBy(x => x.ftlb).Select(x => new AlvaZa.KWObject(x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb))
+                            .OrderBy(x => x.cm3).ThenBy(x => x.cui).ThenBy(x => x.KW).ThenBy(x => x.PS).ThenBy(x => x.HP).ThenBy(x => x.Nm).ThenBy(x => x.ftlb).Select(x => new AlvaZa.KWObject(x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb))
                             .ToList();
 
                     return ktagkwPowerValues;

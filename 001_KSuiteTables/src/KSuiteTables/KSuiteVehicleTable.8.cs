@@ -23,11 +23,8 @@ namespace KSuiteTables
                 case 0:
                     // Distinct works on the anonymous type, which compares all thirteen properties
                     // by value, so rows differing only in fields outside this projection collapse
-                    // into one. Each later OrderBy replaces the one before, but the sort is
-                    // stable, so the result is ordered by EmissionStandardTier, then
-                    // EmissionStandardEuro, then Version. For example, Tier "A" rows come before
-                    // Tier "B" rows, and within each Tier the rows are grouped by Euro and then by
-                    // Version.
+                    // into one. The result is ordered by Version, then EmissionStandardEuro, then
+                    // EmissionStandardTier.
                     return (RecordList.Where(x => x.VehicleType.Equals(VehicleType, scIgnore))
                                 .Where(x => x.Brand.Equals(Brand, scIgnore))
                                 .Where(x => x.ECUType.Equals(ECUType, scIgnore))
@@ -38,7 +35,7 @@ namespace KSuiteTables
                                 .Where(x => x.Fuel.Equals(Fuel, scIgnore))
                                 .Where(x => x.ModelYear.Equals(ModelYear, scIgnore))
                                 .Select(x => new { x.Version, x.EmissionStandardEuro, x.EmissionStandardTier, x.EngineManufacturer, x.EngineModel, x.EngineCode, x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb }).Distinct()
-                                .OrderBy(x => x.Version).OrderBy(x => x.EmissionStandardEuro).OrderBy(x => x.EmissionStandardTier)
+                                .OrderBy(x => x.Version).ThenBy(x => x.EmissionStandardEuro).ThenBy(x => x.EmissionStandardTier)
                                 .Select(x => new VersionEngineKWObject(x.Version, x.EmissionStandardEuro, x.EmissionStandardTier, x.EngineManufacturer, x.EngineModel, x.EngineCode, x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb))).ToList();                     
                 case 1:
                     // The "No" match here is exact and case-sensitive, unlike the scIgnore filters
@@ -54,7 +51,7 @@ namespace KSuiteTables
                                 .Where(x => x.Fuel.Equals(Fuel, scIgnore))
                                 .Where(x => x.ModelYear.Equals(ModelYear, scIgnore))
                                 .Select(x => new { x.Version, x.EmissionStandardEuro, x.EmissionStandardTier, x.EngineManufacturer, x.EngineModel, x.EngineCode, x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb }).Distinct()
-                                .OrderBy(x => x.Version).OrderBy(x => x.EmissionStandardEuro).OrderBy(x => x.EmissionStandardTier)
+                                .OrderBy(x => x.Version).ThenBy(x => x.EmissionStandardEuro).ThenBy(x => x.EmissionStandardTier)
                                 .Select(x => new VersionEngineKWObject(x.Version, x.EmissionStandardEuro, x.EmissionStandardTier, x.EngineManufacturer, x.EngineModel, x.EngineCode, x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb))).ToList();                     
                 case 2:
                     // Same query as case 1 but filtered on KTAGProtocol; keep the filters,
@@ -70,7 +67,7 @@ namespace KSuiteTables
                                 .Where(x => x.Fuel.Equals(Fuel, scIgnore))                                
                                 .Where(x => x.ModelYear.Equals(ModelYear, scIgnore))
                                 .Select(x => new { x.Version, x.EmissionStandardEuro, x.EmissionStandardTier, x.EngineManufacturer, x.EngineModel, x.EngineCode, x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb }).Distinct()
-                                .OrderBy(x => x.Version).OrderBy(x => x.EmissionStandardEuro).OrderBy(x => x.EmissionStandardTier)
+                                .OrderBy(x => x.Version).ThenBy(x => x.EmissionStandardEuro).ThenBy(x => x.EmissionStandardTier)
                                 .Select(x => new VersionEngineKWObject(x.Version, x.EmissionStandardEuro, x.EmissionStandardTier, x.EngineManufacturer, x.EngineModel, x.EngineCode, x.cm3, x.cui, x.KW, x.PS, x.HP, x.Nm, x.ftlb))).ToList();                     
                 default:
                     return null;
