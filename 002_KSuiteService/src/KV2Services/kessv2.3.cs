@@ -10,21 +10,21 @@ namespace KSuiteService.KV2Services {
         /// <remarks/>
         public event get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompleted {
             add {
-                get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent1 = this.ed;
+                get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent1 = this.get_registered_user_id_by_device_snCompletedEvent;
                 get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent2;
                 do {
                     get_registered_user_id_by_device_snCompletedEvent2 = get_registered_user_id_by_device_snCompletedEvent1;
                     get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent3 = (get_registered_user_id_by_device_snCompletedEventHandler)System.Delegate.Combine(get_registered_user_id_by_device_snCompletedEvent2, value);
-                    get_registered_user_id_by_device_snCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ed, get_registered_user_id_by_device_snCompletedEvent3, get_registered_user_id_by_device_snCompletedEvent2);
+                    get_registered_user_id_by_device_snCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.get_registered_user_id_by_device_snCompletedEvent, get_registered_user_id_by_device_snCompletedEvent3, get_registered_user_id_by_device_snCompletedEvent2);
                 } while ((object)get_registered_user_id_by_device_snCompletedEvent1 != (object)get_registered_user_id_by_device_snCompletedEvent2);
             }
             remove {
-                get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent1 = this.ed;
+                get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent1 = this.get_registered_user_id_by_device_snCompletedEvent;
                 get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent2;
                 do {
                     get_registered_user_id_by_device_snCompletedEvent2 = get_registered_user_id_by_device_snCompletedEvent1;
                     get_registered_user_id_by_device_snCompletedEventHandler get_registered_user_id_by_device_snCompletedEvent3 = (get_registered_user_id_by_device_snCompletedEventHandler)System.Delegate.Remove(get_registered_user_id_by_device_snCompletedEvent2, value);
-                    get_registered_user_id_by_device_snCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ed, get_registered_user_id_by_device_snCompletedEvent3, get_registered_user_id_by_device_snCompletedEvent2);
+                    get_registered_user_id_by_device_snCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.get_registered_user_id_by_device_snCompletedEvent, get_registered_user_id_by_device_snCompletedEvent3, get_registered_user_id_by_device_snCompletedEvent2);
                 } while ((object)get_registered_user_id_by_device_snCompletedEvent1 != (object)get_registered_user_id_by_device_snCompletedEvent2);
             }
         }
@@ -32,21 +32,21 @@ namespace KSuiteService.KV2Services {
         /// <remarks/>
         public event get_subscription_infoCompletedEventHandler get_subscription_infoCompleted {
             add {
-                get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent1 = this.ee;
+                get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent1 = this.get_subscription_infoCompletedEvent;
                 get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent2;
                 do {
                     get_subscription_infoCompletedEvent2 = get_subscription_infoCompletedEvent1;
                     get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent3 = (get_subscription_infoCompletedEventHandler)System.Delegate.Combine(get_subscription_infoCompletedEvent2, value);
-                    get_subscription_infoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ee, get_subscription_infoCompletedEvent3, get_subscription_infoCompletedEvent2);
+                    get_subscription_infoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.get_subscription_infoCompletedEvent, get_subscription_infoCompletedEvent3, get_subscription_infoCompletedEvent2);
                 } while ((object)get_subscription_infoCompletedEvent1 != (object)get_subscription_infoCompletedEvent2);
             }
             remove {
-                get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent1 = this.ee;
+                get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent1 = this.get_subscription_infoCompletedEvent;
                 get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent2;
                 do {
                     get_subscription_infoCompletedEvent2 = get_subscription_infoCompletedEvent1;
                     get_subscription_infoCompletedEventHandler get_subscription_infoCompletedEvent3 = (get_subscription_infoCompletedEventHandler)System.Delegate.Remove(get_subscription_infoCompletedEvent2, value);
-                    get_subscription_infoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ee, get_subscription_infoCompletedEvent3, get_subscription_infoCompletedEvent2);
+                    get_subscription_infoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.get_subscription_infoCompletedEvent, get_subscription_infoCompletedEvent3, get_subscription_infoCompletedEvent2);
                 } while ((object)get_subscription_infoCompletedEvent1 != (object)get_subscription_infoCompletedEvent2);
             }
         }
@@ -54,21 +54,21 @@ namespace KSuiteService.KV2Services {
         /// <remarks/>
         public event get_subscription_info1CompletedEventHandler get_subscription_info1Completed {
             add {
-                get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent1 = this.ef;
+                get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent1 = this.get_subscription_info1CompletedEvent;
                 get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent2;
                 do {
                     get_subscription_info1CompletedEvent2 = get_subscription_info1CompletedEvent1;
                     get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent3 = (get_subscription_info1CompletedEventHandler)System.Delegate.Combine(get_subscription_info1CompletedEvent2, value);
-                    get_subscription_info1CompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ef, get_subscription_info1CompletedEvent3, get_subscription_info1CompletedEvent2);
+                    get_subscription_info1CompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.get_subscription_info1CompletedEvent, get_subscription_info1CompletedEvent3, get_subscription_info1CompletedEvent2);
                 } while ((object)get_subscription_info1CompletedEvent1 != (object)get_subscription_info1CompletedEvent2);
             }
             remove {
-                get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent1 = this.ef;
+                get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent1 = this.get_subscription_info1CompletedEvent;
                 get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent2;
                 do {
                     get_subscription_info1CompletedEvent2 = get_subscription_info1CompletedEvent1;
                     get_subscription_info1CompletedEventHandler get_subscription_info1CompletedEvent3 = (get_subscription_info1CompletedEventHandler)System.Delegate.Remove(get_subscription_info1CompletedEvent2, value);
-                    get_subscription_info1CompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ef, get_subscription_info1CompletedEvent3, get_subscription_info1CompletedEvent2);
+                    get_subscription_info1CompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.get_subscription_info1CompletedEvent, get_subscription_info1CompletedEvent3, get_subscription_info1CompletedEvent2);
                 } while ((object)get_subscription_info1CompletedEvent1 != (object)get_subscription_info1CompletedEvent2);
             }
         }
@@ -76,21 +76,21 @@ namespace KSuiteService.KV2Services {
         /// <remarks/>
         public event sendverinfoCompletedEventHandler sendverinfoCompleted {
             add {
-                sendverinfoCompletedEventHandler sendverinfoCompletedEvent1 = this.eg;
+                sendverinfoCompletedEventHandler sendverinfoCompletedEvent1 = this.sendverinfoCompletedEvent;
                 sendverinfoCompletedEventHandler sendverinfoCompletedEvent2;
                 do {
                     sendverinfoCompletedEvent2 = sendverinfoCompletedEvent1;
                     sendverinfoCompletedEventHandler sendverinfoCompletedEvent3 = (sendverinfoCompletedEventHandler)System.Delegate.Combine(sendverinfoCompletedEvent2, value);
-                    sendverinfoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.eg, sendverinfoCompletedEvent3, sendverinfoCompletedEvent2);
+                    sendverinfoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.sendverinfoCompletedEvent, sendverinfoCompletedEvent3, sendverinfoCompletedEvent2);
                 } while ((object)sendverinfoCompletedEvent1 != (object)sendverinfoCompletedEvent2);
             }
             remove {
-                sendverinfoCompletedEventHandler sendverinfoCompletedEvent1 = this.eg;
+                sendverinfoCompletedEventHandler sendverinfoCompletedEvent1 = this.sendverinfoCompletedEvent;
                 sendverinfoCompletedEventHandler sendverinfoCompletedEvent2;
                 do {
                     sendverinfoCompletedEvent2 = sendverinfoCompletedEvent1;
                     sendverinfoCompletedEventHandler sendverinfoCompletedEvent3 = (sendverinfoCompletedEventHandler)System.Delegate.Remove(sendverinfoCompletedEvent2, value);
-                    sendverinfoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.eg, sendverinfoCompletedEvent3, sendverinfoCompletedEvent2);
+                    sendverinfoCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.sendverinfoCompletedEvent, sendverinfoCompletedEvent3, sendverinfoCompletedEvent2);
                 } while ((object)sendverinfoCompletedEvent1 != (object)sendverinfoCompletedEvent2);
             }
         }
@@ -98,21 +98,21 @@ namespace KSuiteService.KV2Services {
         /// <remarks/>
         public event sfbkCompletedEventHandler sfbkCompleted {
             add {
-                sfbkCompletedEventHandler sfbkCompletedEvent1 = this.eh;
+                sfbkCompletedEventHandler sfbkCompletedEvent1 = this.sfbkCompletedEvent;
                 sfbkCompletedEventHandler sfbkCompletedEvent2;
                 do {
                     sfbkCompletedEvent2 = sfbkCompletedEvent1;
                     sfbkCompletedEventHandler sfbkCompletedEvent3 = (sfbkCompletedEventHandler)System.Delegate.Combine(sfbkCompletedEvent2, value);
-                    sfbkCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.eh, sfbkCompletedEvent3, sfbkCompletedEvent2);
+                    sfbkCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.sfbkCompletedEvent, sfbkCompletedEvent3, sfbkCompletedEvent2);
                 } while ((object)sfbkCompletedEvent1 != (object)sfbkCompletedEvent2);
             }
             remove {
-                sfbkCompletedEventHandler sfbkCompletedEvent1 = this.eh;
+                sfbkCompletedEventHandler sfbkCompletedEvent1 = this.sfbkCompletedEvent;
                 sfbkCompletedEventHandler sfbkCompletedEvent2;
                 do {
                     sfbkCompletedEvent2 = sfbkCompletedEvent1;
                     sfbkCompletedEventHandler sfbkCompletedEvent3 = (sfbkCompletedEventHandler)System.Delegate.Remove(sfbkCompletedEvent2, value);
-                    sfbkCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.eh, sfbkCompletedEvent3, sfbkCompletedEvent2);
+                    sfbkCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.sfbkCompletedEvent, sfbkCompletedEvent3, sfbkCompletedEvent2);
                 } while ((object)sfbkCompletedEvent1 != (object)sfbkCompletedEvent2);
             }
         }
@@ -120,21 +120,21 @@ namespace KSuiteService.KV2Services {
         /// <remarks/>
         public event sendsetuplogCompletedEventHandler sendsetuplogCompleted {
             add {
-                sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent1 = this.ei;
+                sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent1 = this.sendsetuplogCompletedEvent;
                 sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent2;
                 do {
                     sendsetuplogCompletedEvent2 = sendsetuplogCompletedEvent1;
                     sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent3 = (sendsetuplogCompletedEventHandler)System.Delegate.Combine(sendsetuplogCompletedEvent2, value);
-                    sendsetuplogCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ei, sendsetuplogCompletedEvent3, sendsetuplogCompletedEvent2);
+                    sendsetuplogCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.sendsetuplogCompletedEvent, sendsetuplogCompletedEvent3, sendsetuplogCompletedEvent2);
                 } while ((object)sendsetuplogCompletedEvent1 != (object)sendsetuplogCompletedEvent2);
             }
             remove {
-                sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent1 = this.ei;
+                sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent1 = this.sendsetuplogCompletedEvent;
                 sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent2;
                 do {
                     sendsetuplogCompletedEvent2 = sendsetuplogCompletedEvent1;
                     sendsetuplogCompletedEventHandler sendsetuplogCompletedEvent3 = (sendsetuplogCompletedEventHandler)System.Delegate.Remove(sendsetuplogCompletedEvent2, value);
-                    sendsetuplogCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.ei, sendsetuplogCompletedEvent3, sendsetuplogCompletedEvent2);
+                    sendsetuplogCompletedEvent1 = System.Threading.Interlocked.CompareExchange(ref this.sendsetuplogCompletedEvent, sendsetuplogCompletedEvent3, sendsetuplogCompletedEvent2);
                 } while ((object)sendsetuplogCompletedEvent1 != (object)sendsetuplogCompletedEvent2);
             }
         }

@@ -446,9 +446,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OnisgosdownloadenabledOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.isgosdownloadenabledCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new isgosdownloadenabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isgosdownloadenabledCompletedEvent(this, new isgosdownloadenabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OnslfOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.slfCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new slfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slfCompletedEvent(this, new slfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,9 +514,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void Onslf_1OperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.slf_1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new slf_1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slf_1CompletedEvent(this, new slf_1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,9 +548,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OnSendKESSInternalLOGOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.SendKESSInternalLOGCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new SendKESSInternalLOGCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendKESSInternalLOGCompletedEvent(this, new SendKESSInternalLOGCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -588,9 +588,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OngetvagfilelenabbOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.getvagfilelenabbCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new getvagfilelenabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getvagfilelenabbCompletedEvent(this, new getvagfilelenabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -646,9 +646,9 @@ namespace KSuiteService.KV2Services {
         /// still raises this event and carries no usable data.
         /// </summary>
         private void OngetvagfileabbOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.getvagfileabbCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new getvagfileabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getvagfileabbCompletedEvent(this, new getvagfileabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

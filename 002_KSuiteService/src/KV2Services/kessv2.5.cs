@@ -58,15 +58,15 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OngetvagfilelenOperationCompleted(object arg) {
-            // When df is null the completion is silently dropped, and with it the result as well
+            // When getvagfilelenCompletedEvent is null the completion is silently dropped, and with it the result as well
             // as any error or cancellation.
-            if ((this.df != null)) {
+            if ((this.getvagfilelenCompletedEvent != null)) {
                 // arg is always the InvokeCompletedEventArgs that InvokeAsync posts, so the cast
                 // is expected to hold.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is passed on as it is, so the completed event arguments
                 // must read it with the same index layout as the blocking call.
-                this.df(this, new getvagfilelenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getvagfilelenCompletedEvent(this, new getvagfilelenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,11 +125,11 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OngetvagfileOperationCompleted(object arg) {
-            // As with the other handlers, nothing is raised when dg is null, so a failed download
+            // As with the other handlers, nothing is raised when getvagfileCompletedEvent is null, so a failed download
             // goes unnoticed.
-            if ((this.dg != null)) {
+            if ((this.getvagfileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new getvagfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getvagfileCompletedEvent(this, new getvagfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OngetCVNabbOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.getCVNabbCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new getCVNabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCVNabbCompletedEvent(this, new getCVNabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OngetTradeInDaysLeftOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.getTradeInDaysLeftCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new getTradeInDaysLeftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTradeInDaysLeftCompletedEvent(this, new getTradeInDaysLeftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,9 +254,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OngetVRfileabbOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.getVRfileabbCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new getVRfileabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVRfileabbCompletedEvent(this, new getVRfileabbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OncompressFileOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.compressFileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new compressFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.compressFileCompletedEvent(this, new compressFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OncompressFile1OperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.compressFile1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new compressFile1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.compressFile1CompletedEvent(this, new compressFile1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OncheckcfgOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.checkcfgCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new checkcfgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkcfgCompletedEvent(this, new checkcfgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OngetcfgOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.getcfgCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new getcfgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getcfgCompletedEvent(this, new getcfgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +447,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OnremcfgOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.remcfgCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new remcfgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.remcfgCompletedEvent(this, new remcfgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OnlogimportcfgOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.logimportcfgCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new logimportcfgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logimportcfgCompletedEvent(this, new logimportcfgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -521,9 +521,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void OnsavecfgOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.savecfgCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new savecfgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.savecfgCompletedEvent(this, new savecfgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,9 +553,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void Oncheckcfg37OperationCompleted(object arg) {
-            if ((this.ds != null)) {
+            if ((this.checkcfg37CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new checkcfg37CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkcfg37CompletedEvent(this, new checkcfg37CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -591,9 +591,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void Ongetcfg37OperationCompleted(object arg) {
-            if ((this.dt != null)) {
+            if ((this.getcfg37CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dt(this, new getcfg37CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getcfg37CompletedEvent(this, new getcfg37CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -622,9 +622,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void Onremcfg37OperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.remcfg37CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new remcfg37CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.remcfg37CompletedEvent(this, new remcfg37CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,17 +8,17 @@ namespace KSuiteService.KV2Services {
     public partial class kessv2 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Runs once the background call finishes. When this.dv is null the outcome, including any
+        /// Runs once the background call finishes. When this.usr_registeredCompletedEvent is null the outcome, including any
         /// Error, is dropped without being reported.
         /// </summary>
         private void Onusr_registeredOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.usr_registeredCompletedEvent != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds for every completion queued by this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed on unchanged. The caller must check
                 // Error and Cancelled before reading any result.
-                this.dv(this, new usr_registeredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.usr_registeredCompletedEvent(this, new usr_registeredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,13 +72,13 @@ namespace KSuiteService.KV2Services {
         }
         
         /// <summary>
-        /// Same pattern as the other handlers. When this.dw is null the result and any error are
+        /// Same pattern as the other handlers. When this.usr_registered_ssoCompletedEvent is null the result and any error are
         /// lost.
         /// </summary>
         private void Onusr_registered_ssoOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.usr_registered_ssoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new usr_registered_ssoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.usr_registered_ssoCompletedEvent(this, new usr_registered_ssoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -106,9 +106,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void Onusr_check_registered_ssoOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.usr_check_registered_ssoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new usr_check_registered_ssoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.usr_check_registered_ssoCompletedEvent(this, new usr_check_registered_ssoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace KSuiteService.KV2Services {
         }
         
         private void Oncheck_emailOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.check_emailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new check_emailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.check_emailCompletedEvent(this, new check_emailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,12 +215,12 @@ namespace KSuiteService.KV2Services {
         }
         
         /// <summary>
-        /// When this.dz is null the outcome is dropped.
+        /// When this.reguserCompletedEvent is null the outcome is dropped.
         /// </summary>
         private void OnreguserOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.reguserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new reguserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reguserCompletedEvent(this, new reguserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,12 +298,12 @@ namespace KSuiteService.KV2Services {
         }
         
         /// <summary>
-        /// When this.ea is null the outcome is dropped.
+        /// When this.register_userCompletedEvent is null the outcome is dropped.
         /// </summary>
         private void Onregister_userOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.register_userCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new register_userCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.register_userCompletedEvent(this, new register_userCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -341,12 +341,12 @@ namespace KSuiteService.KV2Services {
         }
         
         /// <summary>
-        /// When this.eb is null the outcome is dropped.
+        /// When this.get_registered_user_logo_imageCompletedEvent is null the outcome is dropped.
         /// </summary>
         private void Onget_registered_user_logo_imageOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.get_registered_user_logo_imageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new get_registered_user_logo_imageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.get_registered_user_logo_imageCompletedEvent(this, new get_registered_user_logo_imageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,12 +380,12 @@ namespace KSuiteService.KV2Services {
         }
         
         /// <summary>
-        /// When this.ec is null the outcome is dropped.
+        /// When this.get_registered_user_dataCompletedEvent is null the outcome is dropped.
         /// </summary>
         private void Onget_registered_user_dataOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.get_registered_user_dataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new get_registered_user_dataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.get_registered_user_dataCompletedEvent(this, new get_registered_user_dataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,12 +416,12 @@ namespace KSuiteService.KV2Services {
         }
         
         /// <summary>
-        /// When this.ed is null the outcome is dropped.
+        /// When this.get_registered_user_id_by_device_snCompletedEvent is null the outcome is dropped.
         /// </summary>
         private void Onget_registered_user_id_by_device_snOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.get_registered_user_id_by_device_snCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new get_registered_user_id_by_device_snCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.get_registered_user_id_by_device_snCompletedEvent(this, new get_registered_user_id_by_device_snCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,12 +457,12 @@ namespace KSuiteService.KV2Services {
         }
         
         /// <summary>
-        /// When this.ee is null the outcome is dropped.
+        /// When this.get_subscription_infoCompletedEvent is null the outcome is dropped.
         /// </summary>
         private void Onget_subscription_infoOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.get_subscription_infoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new get_subscription_infoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.get_subscription_infoCompletedEvent(this, new get_subscription_infoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,12 +498,12 @@ namespace KSuiteService.KV2Services {
         }
         
         /// <summary>
-        /// When this.ef is null the outcome is dropped.
+        /// When this.get_subscription_info1CompletedEvent is null the outcome is dropped.
         /// </summary>
         private void Onget_subscription_info1OperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.get_subscription_info1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new get_subscription_info1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.get_subscription_info1CompletedEvent(this, new get_subscription_info1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,12 +535,12 @@ namespace KSuiteService.KV2Services {
         }
         
         /// <summary>
-        /// When this.eg is null the outcome is dropped.
+        /// When this.sendverinfoCompletedEvent is null the outcome is dropped.
         /// </summary>
         private void OnsendverinfoOperationCompleted(object arg) {
-            if ((this.eg != null)) {
+            if ((this.sendverinfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new sendverinfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendverinfoCompletedEvent(this, new sendverinfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace KSuiteService.KV2Services {
         /// Builds a plain AsyncCompletedEventArgs, since this operation has no result to pass on.
         /// </summary>
         private void OnsfbkOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.sfbkCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sfbkCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,12 +610,12 @@ namespace KSuiteService.KV2Services {
         }
         
         /// <summary>
-        /// When this.ei is null the outcome is dropped.
+        /// When this.sendsetuplogCompletedEvent is null the outcome is dropped.
         /// </summary>
         private void OnsendsetuplogOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.sendsetuplogCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new sendsetuplogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendsetuplogCompletedEvent(this, new sendsetuplogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
