@@ -228,7 +228,7 @@ namespace AlvaZa
         /// </summary>
         protected virtual IDeviceRegister DeviceRegister { get { return null; } }
 
-        public BaseSelectionForm() :this("S_Logo.bin", null)
+        public BaseSelectionForm() :this(KSuiteStaticGlobals.IMG_KSUITE_FORM_LOGO, null)
         {
         }
 
@@ -357,16 +357,16 @@ namespace AlvaZa
         }
         private void LoadGraphicsTheme()
         {
-            KSuiteButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_S_Inattivo.bin");
+            KSuiteButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KSUITE_NOT_ACTIVE);
             KSuiteButtonPanel.BackgroundImageLayout = ImageLayout.Stretch;
-            KessButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_K_Inattivo.bin");
+            KessButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KESS_NOT_ACTIVE);
             KessButtonPanel.BackgroundImageLayout = ImageLayout.Stretch;
-            LoaderButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_L_Inattivo.bin");
+            LoaderButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KTAG_NOT_ACTIVE);
             LoaderButtonPanel.BackgroundImageLayout = ImageLayout.Stretch;
-            SearchBoxPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_SearchBox.bin");
+            SearchBoxPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_SEARCH_BOX);
             SearchBoxPanel.BackgroundImageLayout = ImageLayout.Stretch;
             SearchBox.Font = KSuiteStaticGlobals.FontRegularSize15;
-            CoverPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("S_Background2.bin");
+            CoverPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BACKGROUND_IMAGE_2);
             CoverPanel.BackgroundImageLayout = ImageLayout.Stretch;
             CoverLabel.Font = KSuiteStaticGlobals.FontRegularSize16;
         }
@@ -424,11 +424,11 @@ namespace AlvaZa
         protected virtual void SelectKSuiteTab()
         {
             KSuiteButtonPanel.Enabled = false;
-            KSuiteButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_S_Attivo.bin");
+            KSuiteButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KSUITE_ACTIVE);
             KessButtonPanel.Enabled = true;
-            KessButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_K_Inattivo.bin");
+            KessButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KESS_NOT_ACTIVE);
             LoaderButtonPanel.Enabled = true;
-            LoaderButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_L_Inattivo.bin");
+            LoaderButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KTAG_NOT_ACTIVE);
 
             SelectedTab = TAB_KSUITE;
         }
@@ -439,11 +439,11 @@ namespace AlvaZa
         protected virtual void SelectKessTab()
         {
             KSuiteButtonPanel.Enabled = true;
-            KSuiteButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_S_Inattivo.bin");
+            KSuiteButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KSUITE_NOT_ACTIVE);
             KessButtonPanel.Enabled = false;
-            KessButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_K_Attivo.bin");
+            KessButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KESS_ACTIVE);
             LoaderButtonPanel.Enabled = true;
-            LoaderButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_L_Inattivo.bin");
+            LoaderButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KTAG_NOT_ACTIVE);
 
             SelectedTab = TAB_KESS;
         }
@@ -454,11 +454,11 @@ namespace AlvaZa
         protected virtual void SelectLoaderTab()
         {
             KSuiteButtonPanel.Enabled = true;
-            KSuiteButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_S_Inattivo.bin");
+            KSuiteButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KSUITE_NOT_ACTIVE);
             KessButtonPanel.Enabled = true;
-            KessButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_K_Inattivo.bin");
+            KessButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KESS_NOT_ACTIVE);
             LoaderButtonPanel.Enabled = false;
-            LoaderButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin("C_Tab_L_Attivo.bin");
+            LoaderButtonPanel.BackgroundImage = KSuiteStaticGlobals.SetImageBin(KSuiteStaticGlobals.IMG_BUTTON_TAB_KTAG_ACTIVE);
 
             SelectedTab = TAB_KTAG;
         }

@@ -21,7 +21,7 @@ namespace AlvaZa
 		private LongOperationHelper m_downloadHelper = null;
 
 		public DownloadLogForm()
-            : this("S_Logo.bin", null, "S_Logo_Log.bin") {
+            : this(KSuiteStaticGlobals.IMG_KSUITE_FORM_LOGO, null, KSuiteStaticGlobals.IMG_INTERNAL_LOGO_LOG) {
 		}
 
 		public DownloadLogForm(string FormLogo, string FormTitleID, string InternalLogo)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using KSuiteGlobals;
 
 namespace KSuiteTables
 {
@@ -73,13 +74,13 @@ namespace KSuiteTables
                     // must be within its bounds.
                     typePart = (VehicleId != 0) ? string.Format("AND VEHICLETYPE = '{0}'", VehicleType[VehicleId]) : string.Empty;
                     orderbyPart = "";
-                    if (Device == 1)
+                    if (Device == KSuiteStaticGlobals.DEV_KESS)
                     {
-                        // Device 1 and 2 each require their own protocol. Any other value accepts a
+                        // The KESS and the loader each require their own protocol. Any other value accepts a
                         // row supported by either device.
                         devicePart = " KESSV2PROTOCOL > 0 ";
                     }
-                    else if (Device == 2)
+                    else if (Device == KSuiteStaticGlobals.DEV_LOADER)
                     {
                         devicePart = " KTAGPROTOCOL > 0 ";
                     }
@@ -94,7 +95,7 @@ namespace KSuiteTables
                         devicePart += " AND KTAGPROTOCOL NOT IN (33, 34, 35, 36, 90, 132, 189, 441, 442) ";
                     }
 
-                    if (Device == 2 && Mode != 0)
+                    if (Device == KSuiteStaticGlobals.DEV_LOADER && Mode != 0)
                     {
                         // First throws InvalidOperationException when no entry in KtagModes has this
                         // Id. The mode filter only applies when Device is 2; other devices ignore
@@ -226,8 +227,8 @@ namespace KSuiteTables
 
                             tmpData.EcuVersion = sqldb.queryGetString("EcuVersion").Trim();
                             tmpData.KESSv2ComingSoon = sqldb.queryGetBoolean("KV2_COMING_SOON") ? "Yes" : "No";
-                            tmpData.KTAGComingSoon = sqldb.queryGetBoolean("KTAG_COMING_SOON") ? "Yes" : "No"; ;
-                            tmpData.KTAGEcuClone = sqldb.queryGetBoolean("KTAGEcuClone") ? "Yes" : "No"; ;
+                            tmpData.KTAGComingSoon = sqldb.queryGetBoolean("KTAG_COMING_SOON") ? "Yes" : "No";
+                            tmpData.KTAGEcuClone = sqldb.queryGetBoolean("KTAGEcuClone") ? "Yes" : "No";
                             string r = "";
                             // Read and VR are combined into one label: both set gives "Yes & VR", only
                             // one gives "Yes" or "VR", neither gives "No".
@@ -407,14 +408,14 @@ namespace KSuiteTables
                 .Where(x => x.Kessv2Unlock || x.Kessv2UnlockWithKTag)
                 .Where(x => x.Brand.Equals(Brand))
                 .Where(x => x.EcuBrand.Equals(EcuBrand))
-                .Where(x => x.EcuVersion.Equals(EcuVersion)).Select(x => x.KESSv2Protocol.ToString()).Distinct().ToList();
+                .Where(x => x.EcuVersion.Equals(EcuVersion)).Select(x => x.KESSv2Protocol).Distinct().ToList();
             }
             return RecordList.Where(x => !x.KESSv2Protocol.Equals("No"))
             .Where(x => x.VehicleType.Equals(VehicleType, scIgnore))
             .Where(x => x.ECUType.Contains(EcuType))
             .Where(x => x.Brand.Equals(Brand))
             .Where(x => x.EcuBrand.Equals(EcuBrand))
-            .Where(x => x.EcuVersion.Equals(EcuVersion)).Select(x => x.KESSv2Protocol.ToString()).Distinct().ToList();
+            .Where(x => x.EcuVersion.Equals(EcuVersion)).Select(x => x.KESSv2Protocol).Distinct().ToList();
         }
     }
 }

@@ -128,7 +128,7 @@ namespace AlvaZa.Devices
 			const string KESS_CTL = "KessCktrl.txt";
 			const string KESS_DEV = "KessV2Device.s3db";
 
-			var widthOut = new List<s_UPDFILEINFO>();
+			var downloadList = new List<s_UPDFILEINFO>();
 
 			using (KSuiteLauncherServices mySRV = new KSuiteLauncherServices()) {
 				#region  [Check Version]
@@ -149,10 +149,10 @@ namespace AlvaZa.Devices
 					// A negative result skips everything; zero still lets data files be checked,
 					// while Kess.exe is added only when positive.
 					if (cmdRet >= 0) {
-						widthOut = mySRV.GetDownloadList();
+						downloadList = mySRV.GetDownloadList();
 
-						for (var i = 0; i < widthOut.Count; i++) {
-							var fileInfo = widthOut.ElementAt(i);
+						for (var i = 0; i < downloadList.Count; i++) {
+							var fileInfo = downloadList.ElementAt(i);
 							fileInfo.PackageID = MyPackageId;
 							fileInfo.Folder = "";
 
